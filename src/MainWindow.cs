@@ -12,15 +12,20 @@ namespace WpfApplication1
     {
         private RadTreeViewItem lastRightClickedItem = null;
 
+        static MainWindow()
+        {
+            // Registered once as a class handler on RadTreeViewItem, so it runs for every tree item
+            // created later without wiring each one; class handlers are never removed, so it holds
+            // no window and hands each click to the window that holds the item.
+            EventManager.RegisterClassHandler(typeof(RadTreeViewItem), 
+                RadTreeViewItem.MouseRightButtonDownEvent,
+                new MouseButtonEventHandler((sender, e) =>
+                    (GetWindow((DependencyObject)sender) as MainWindow)?.MainWindow_MouseRightButtonDown(sender, e)));
+        }
+
         public MainWindow()
         {
             InitializeComponent();
-            // Registered as a class handler on RadTreeViewItem, so it runs for every tree item
-            // created later without wiring each one; class handlers are never removed, so each new
-            // window adds another.
-            EventManager.RegisterClassHandler(typeof(RadTreeViewItem), 
-                RadTreeViewItem.MouseRightButtonDownEvent,
-                new MouseButtonEventHandler(MainWindow_MouseRightButtonDown));
         }
 
         void MainWindow_MouseRightButtonDown(object sender, MouseButtonEventArgs e)
